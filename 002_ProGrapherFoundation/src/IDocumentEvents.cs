@@ -133,95 +133,72 @@ namespace ProGrapherFoundation
     }
 
     /// <summary>
-    /// TypeLibType 16 marks these delegates hidden; ComVisible false keeps them out of any exported
-    /// type library. Each signature must mirror its event method exactly, marshalling attributes
-    /// included.
+    /// ComVisible false keeps these delegates out of any exported type library. Each signature
+    /// must mirror its event method exactly, marshalling attributes included.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDocumentEvents_OpenEventHandler();
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDocumentEvents_CloseEventHandler();
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDocumentEvents_BeforeSaveEventHandler([In][Out][MarshalAs(UnmanagedType.Struct)] ref object Cancel);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDocumentEvents_ScaleChangeEventHandler();
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDocumentEvents_ScrollChangeEventHandler();
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDocumentEvents_ParametersChangeEventHandler();
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDocumentEvents_ActiveLayerChangeEventHandler();
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDocumentEvents_LayerCreateEventHandler([In][MarshalAs(UnmanagedType.Interface)] Layer Layer);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDocumentEvents_LayerDeleteEventHandler([In][MarshalAs(UnmanagedType.Interface)] Layer Layer);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDocumentEvents_LayerChangeEventHandler([In][MarshalAs(UnmanagedType.Interface)] Layer Layer);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDocumentEvents_LayersChangeEventHandler([In][MarshalAs(UnmanagedType.Interface)] Layer Layer, [In] bool Remove);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDocumentEvents_ActiveClassChangeEventHandler();
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDocumentEvents_ClassCreateEventHandler([In][MarshalAs(UnmanagedType.Interface)] Class Class);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDocumentEvents_ClassDeleteEventHandler([In][MarshalAs(UnmanagedType.Interface)] Class Class);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDocumentEvents_ClassChangeEventHandler([In][MarshalAs(UnmanagedType.Interface)] Class Class);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDocumentEvents_ShapeCreateEventHandler([In][MarshalAs(UnmanagedType.Interface)] Shape Shape);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDocumentEvents_ShapeDeleteEventHandler([In][MarshalAs(UnmanagedType.Interface)] Shape Shape);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDocumentEvents_SelectionChangeEventHandler();
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDocumentEvents_ConnectionCreateEventHandler([In][MarshalAs(UnmanagedType.Interface)] Shape First, [In][MarshalAs(UnmanagedType.Interface)] Shape Second);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDocumentEvents_ConnectionDeleteEventHandler([In][MarshalAs(UnmanagedType.Interface)] Shape First, [In][MarshalAs(UnmanagedType.Interface)] Shape Second);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDocumentEvents_BeforeScaleChangeEventHandler([In][Out][MarshalAs(UnmanagedType.Struct)] ref object NewScale, [In][Out][MarshalAs(UnmanagedType.Struct)] ref object Cancel);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void IDocumentEvents_BeforeScrollChangeEventHandler([In][Out][MarshalAs(UnmanagedType.Struct)] ref object NewX, [In][Out][MarshalAs(UnmanagedType.Struct)] ref object NewY, [In][Out][MarshalAs(UnmanagedType.Struct)] ref object Cancel);
 }

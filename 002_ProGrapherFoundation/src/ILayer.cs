@@ -96,5 +96,8 @@ namespace ProGrapherFoundation
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(24)]
         Shape GetSecondConnectedShape([In]int Index);
+
+        [DispId(3)]
+        bool Active { [DispId(3)] get; [DispId(3)] set; }
     }
 }

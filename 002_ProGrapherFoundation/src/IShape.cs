@@ -10,7 +10,7 @@ namespace ProGrapherFoundation
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [CoClass(typeof(ShapeClass))]
     [ComImport]
-    public interface IShape
+    public partial interface IShape
     {
         [DispId(201)]
         int ParentIndex { [DispId(201)]get; }

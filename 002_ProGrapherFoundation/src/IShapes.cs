@@ -5,24 +5,15 @@ using System.Runtime.InteropServices;
 namespace ProGrapherFoundation
 {
     /// <summary>
-    /// The default member Item at DispId 0 makes the indexer the collection's value property for
+    /// The default member Item at DispId 0 makes Item the collection's value property for
     /// dispatch clients.
     /// </summary>
     [Guid("CBBB6C0D-5E59-4631-A43E-BFF114907FBF")]
     [DefaultMember("Item")]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
-    public interface IShapes
+    public partial interface IShapes
     {
-        /// <summary>
-        /// Returns the parameters by index
-        /// </summary>
-        /// <param name="Index"></param>
-        /// <returns></returns>
-        [DispId(0)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        Shape this[int Index] { [DispId(0)] get; }
-
         /// <summary>
         /// Adds the shape in the specified position or just at the end of the collection. If in the position specified
         /// by the Where argument is a Shape the new shape will be positioned before that shape. If the argument in the 

@@ -226,6 +226,11 @@ namespace ProGrapherFoundation
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         new Shape GetConnectedShape([System.Runtime.InteropServices.In()] int Index);
+
+        [System.Runtime.InteropServices.DispId(16)]
+        bool CustomDraw { [System.Runtime.InteropServices.DispId(16)] get; [System.Runtime.InteropServices.DispId(16)] set; }
+        [System.Runtime.InteropServices.DispId(17)]
+        Styles Styles { [System.Runtime.InteropServices.DispId(17)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
     }
     
     /// <summary>
@@ -260,11 +265,8 @@ namespace ProGrapherFoundation
     /// Base shape interface. Every derived shape interface copies this member order and these
     /// DispIds. Any change here has to be made in IPolygon, IRectangle and IText as well.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.Guid("437723C0-3C8C-4922-ABD4-F9F792F6C1C9")]
     [System.Reflection.DefaultMember("Name")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
-    public interface IShape
+    public partial interface IShape
     {
         [System.Runtime.InteropServices.DispId(26)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -316,11 +318,7 @@ namespace ProGrapherFoundation
     /// Shape collection. DefaultMember "Item" together with DispId 0 (DISPID_VALUE) makes Item the
     /// default member for late-bound indexing.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.Guid("07783058-9798-42A3-9071-2656170BC260")]
-    [System.Reflection.DefaultMember("Item")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
-    public interface IShapes : System.Collections.IEnumerable
+    public partial interface IShapes : System.Collections.IEnumerable
     {
         /// <summary>
         /// Key is passed as a VARIANT, so both numbers and strings can be sent. Which kinds of key
@@ -377,6 +375,33 @@ namespace ProGrapherFoundation
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         Styles Clone();
+
+        [System.Runtime.InteropServices.DispId(1)]
+        ProGrapherFoundation.PgsBrushStyleEnum BrushStyle { [System.Runtime.InteropServices.DispId(1)] get; [System.Runtime.InteropServices.DispId(1)] set; }
+        [System.Runtime.InteropServices.DispId(2)]
+        bool SolidGround { [System.Runtime.InteropServices.DispId(2)] get; [System.Runtime.InteropServices.DispId(2)] set; }
+        [System.Runtime.InteropServices.DispId(3)]
+        uint Color { [System.Runtime.InteropServices.DispId(3)] get; [System.Runtime.InteropServices.DispId(3)] set; }
+        [System.Runtime.InteropServices.DispId(4)]
+        uint GroundColor { [System.Runtime.InteropServices.DispId(4)] get; [System.Runtime.InteropServices.DispId(4)] set; }
+        [System.Runtime.InteropServices.DispId(5)]
+        uint ContourColor { [System.Runtime.InteropServices.DispId(5)] get; [System.Runtime.InteropServices.DispId(5)] set; }
+        [System.Runtime.InteropServices.DispId(6)]
+        bool NullBrush { [System.Runtime.InteropServices.DispId(6)] get; [System.Runtime.InteropServices.DispId(6)] set; }
+        [System.Runtime.InteropServices.DispId(7)]
+        bool NullPen { [System.Runtime.InteropServices.DispId(7)] get; [System.Runtime.InteropServices.DispId(7)] set; }
+        [System.Runtime.InteropServices.DispId(8)]
+        ProGrapherFoundation.PgsPenStyleEnum PenStyle { [System.Runtime.InteropServices.DispId(8)] get; [System.Runtime.InteropServices.DispId(8)] set; }
+        [System.Runtime.InteropServices.DispId(9)]
+        double PenWidth { [System.Runtime.InteropServices.DispId(9)] get; [System.Runtime.InteropServices.DispId(9)] set; }
+        [System.Runtime.InteropServices.DispId(10)]
+        ProGrapherFoundation.PgsGradientType Gradient { [System.Runtime.InteropServices.DispId(10)] get; [System.Runtime.InteropServices.DispId(10)] set; }
+        [System.Runtime.InteropServices.DispId(11)]
+        int Alpha { [System.Runtime.InteropServices.DispId(11)] get; [System.Runtime.InteropServices.DispId(11)] set; }
+        [System.Runtime.InteropServices.DispId(12)]
+        string FontName { [System.Runtime.InteropServices.DispId(12)] get; [System.Runtime.InteropServices.DispId(12)] set; }
+        [System.Runtime.InteropServices.DispId(13)]
+        double FontSize { [System.Runtime.InteropServices.DispId(13)] get; [System.Runtime.InteropServices.DispId(13)] set; }
     }
     
     /// <summary>
@@ -454,6 +479,9 @@ namespace ProGrapherFoundation
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         Text Create([System.Runtime.InteropServices.In()] double X, [System.Runtime.InteropServices.In()] double Y, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Text);
+
+        [System.Runtime.InteropServices.DispId(12)]
+        Styles Styles { [System.Runtime.InteropServices.DispId(12)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
     }
     
     /// <summary>
@@ -568,6 +596,5 @@ namespace ProGrapherFoundation
     /// export.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     public delegate void IWindowEvents_LButtonDblClkEventHandler([System.Runtime.InteropServices.In()] int Flags, [System.Runtime.InteropServices.In()] double X, [System.Runtime.InteropServices.In()] double Y);
 }

@@ -5,75 +5,6 @@ namespace ProGrapherFoundation
     
     
     /// <summary>
-    /// Flag value 272 combines the type library's hidden and OLE-automation flags (0x10 | 0x100).
-    /// It affects browsing only, not how calls are bound.
-    /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(272)))]
-    [System.Runtime.InteropServices.GuidAttribute("48A56F3A-A60A-497A-A723-D2E9646D4965")]
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    public interface ILayer
-    {
-        
-        /// <summary>
-        /// The order of members in a ComImport interface must match the slot order of the native
-        /// vtable. Moving, inserting or removing a member here shifts every later slot, so calls
-        /// would silently reach the wrong native method.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(15)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Class CreateClass(
-                    [System.Runtime.InteropServices.In()] ProGrapherFoundation.PgsClassEnum ClassID, 
-                    [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Class ParentClass, 
-                    [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] int Index, 
-                    [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] int ParentIndex);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(16)]
-        void Delete();
-        
-        /// <summary>
-        /// WhereToFind is a ref VARIANT, so C# callers must pass an assignable object variable,
-        /// even when they leave it empty.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(17)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Shape Find(
-                    [System.Runtime.InteropServices.In()] double X, 
-                    [System.Runtime.InteropServices.In()] double Y, 
-                    [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.Struct)] ref object WhereToFind);
-        
-        /// <summary>
-        /// The two Shape arguments are passed as interface pointers. A null is marshalled as a null
-        /// pointer, and the engine decides how to treat it.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(20)]
-        bool IsConnection(
-                    [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Shape First, 
-                    [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Shape Second);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(21)]
-        void ConnectShapes(
-                    [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Shape First, 
-                    [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Shape Second);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(22)]
-        void DisconnectShapes(
-                    [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Shape First, 
-                    [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Shape Second);
-        
-        /// <summary>
-        /// GetFirstConnectedShape and GetSecondConnectedShape take the same Index, so together they
-        /// read the two ends of one connection.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(23)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Shape GetFirstConnectedShape([System.Runtime.InteropServices.In()] int Index);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(24)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Shape GetSecondConnectedShape([System.Runtime.InteropServices.In()] int Index);
-    }
-    
-    /// <summary>
     /// This coclass repeats every member of ILayer with the same DISPIDs. Each extern here binds to
     /// the interface slot of the same name, so signatures must stay identical apart from default
     /// values.
@@ -141,45 +72,9 @@ namespace ProGrapherFoundation
         [System.Runtime.InteropServices.DispIdAttribute(24)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern Shape GetSecondConnectedShape([System.Runtime.InteropServices.In()] int Index);
-    }
-    
-    /// <summary>
-    /// The interface carries no InterfaceType attribute, so the runtime treats it as dual. The
-    /// vtable order and the DISPIDs must both stay in step with the type library.
-    /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(272)))]
-    [System.Runtime.InteropServices.GuidAttribute("FD488CEE-78ED-40B6-BAB8-CC0AB7178060")]
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    public interface ILayers
-    {
-        
-        /// <summary>
-        /// DISPID 0 is DISPID_VALUE, the default member. Late-bound callers reach Item by indexing
-        /// the collection directly.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(0)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Layer Item(
-                    [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.Struct)] object Key);
-        
-        /// <summary>
-        /// Find returns a Layers collection rather than a single Layer, so one key may match any
-        /// number of layers, including none.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(4)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Layers Find(
-                    [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.Struct)] object Key);
-        
-        /// <summary>
-        /// Items returns a raw VARIANT, usually an array. Callers must cast the object themselves
-        /// after checking its runtime type.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(5)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
-        [return: System.Runtime.InteropServices.MarshalAs(UnmanagedType.Struct)]
-        object Items();
+
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        public virtual extern bool Active { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispIdAttribute(3)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispIdAttribute(3)] set; }
     }
     
     [System.Runtime.InteropServices.GuidAttribute("A0E41FF4-0C8E-4804-8A83-A3BF35396F7E")]
@@ -217,38 +112,6 @@ namespace ProGrapherFoundation
         public virtual extern object Items();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(272)))]
-    [System.Runtime.InteropServices.GuidAttribute("2AB2B023-5EB1-49CC-A502-7E017F609922")]
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    public interface ILineClass
-    {
-        
-        /// <summary>
-        /// Option is a plain int with no enum, so the engine alone defines which values are valid.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(21)]
-        void ChangePosition(
-                    [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Class NewParent, 
-                    [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Class Brother, 
-                    [System.Runtime.InteropServices.In()] int Option);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(22)]
-        void Delete();
-        
-        /// <summary>
-        /// Points is a ref VARIANT. Callers pass a variable even when they have no points, or call
-        /// CreateEmpty instead.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(200)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Line Create(
-                    [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.Struct)] ref object Points);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(201)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Line CreateEmpty();
-    }
-    
     [System.Runtime.InteropServices.GuidAttribute("053C7140-42B9-4CF2-B51D-C8869A44C4D8")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Reflection.DefaultMemberAttribute("Shapes")]
@@ -280,170 +143,52 @@ namespace ProGrapherFoundation
     }
     
     /// <summary>
-    /// These delegates are marked hidden (flag 16) and are not exposed to COM. They only describe
+    /// These delegates are not exposed to COM. They only describe
     /// handler signatures for the engine's window events.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void IWindowEvents_ResizeEventHandler(
                 [System.Runtime.InteropServices.In()] int Width, 
                 [System.Runtime.InteropServices.In()] int Height);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void IWindowEvents_LButtonDownEventHandler(
                 [System.Runtime.InteropServices.In()] int Flags, 
                 [System.Runtime.InteropServices.In()] double X, 
                 [System.Runtime.InteropServices.In()] double Y);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void IWindowEvents_LButtonUpEventHandler(
                 [System.Runtime.InteropServices.In()] int Flags, 
                 [System.Runtime.InteropServices.In()] double X, 
                 [System.Runtime.InteropServices.In()] double Y);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void IWindowEvents_MouseMoveEventHandler(
                 [System.Runtime.InteropServices.In()] int Flags, 
                 [System.Runtime.InteropServices.In()] double X, 
                 [System.Runtime.InteropServices.In()] double Y);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void IWindowEvents_RButtonDblClkEventHandler(
                 [System.Runtime.InteropServices.In()] int Flags, 
                 [System.Runtime.InteropServices.In()] double X, 
                 [System.Runtime.InteropServices.In()] double Y);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void IWindowEvents_RButtonDownEventHandler(
                 [System.Runtime.InteropServices.In()] int Flags, 
                 [System.Runtime.InteropServices.In()] double X, 
                 [System.Runtime.InteropServices.In()] double Y);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void IWindowEvents_RButtonUpEventHandler(
                 [System.Runtime.InteropServices.In()] int Flags, 
                 [System.Runtime.InteropServices.In()] double X, 
                 [System.Runtime.InteropServices.In()] double Y);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void IWindowEvents_TimerEventHandler([System.Runtime.InteropServices.In()] int TimerID);
-    
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(272)))]
-    [System.Runtime.InteropServices.GuidAttribute("6894C3AF-894F-4B8A-8F70-B060E332D754")]
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    public interface ILine
-    {
-        
-        /// <summary>
-        /// Move takes offsets, not target coordinates. For example, AddToX = 5 and AddToY = -2
-        /// shift the line 5 right and 2 along negative Y.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(26)]
-        void Move(
-                    [System.Runtime.InteropServices.In()] double AddToX, 
-                    [System.Runtime.InteropServices.In()] double AddToY);
-        
-        /// <summary>
-        /// CenterX and CenterY are Optional on the interface but have no defaults on LineClass_2.
-        /// C# callers must always pass all three values.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(27)]
-        void Rotate(
-                    [System.Runtime.InteropServices.In()] double Angle, 
-                    [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.In()] double CenterX, 
-                    [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.In()] double CenterY);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(28)]
-        bool HitTest(
-                    [System.Runtime.InteropServices.In()] double X, 
-                    [System.Runtime.InteropServices.In()] double Y);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(29)]
-        void Delete();
-        
-        [System.Runtime.InteropServices.DispIdAttribute(30)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Shape Clone();
-        
-        /// <summary>
-        /// NewClass is an interface pointer. Passing null is marshalled as a null pointer, and the
-        /// engine decides the outcome.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(31)]
-        void ChangeClass([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Class NewClass);
-        
-        /// <summary>
-        /// Calls through the interface must name Options explicitly. The class declaration defaults
-        /// it to smToTail.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(32)]
-        void Select([System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.In()] ProGrapherFoundation.PgsSelectionEnum Options);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(33)]
-        void Unselect();
-        
-        [System.Runtime.InteropServices.DispIdAttribute(34)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Shape GetConnectedShape([System.Runtime.InteropServices.In()] int Index);
-        
-        /// <summary>
-        /// On LineClass_2, Index defaults to -1 when omitted. Through ILine it must be supplied.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(202)]
-        void AddNode(
-                    [System.Runtime.InteropServices.In()] double X, 
-                    [System.Runtime.InteropServices.In()] double Y, 
-                    [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.In()] int Index);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(203)]
-        void RemoveNode([System.Runtime.InteropServices.In()] int Index);
-        
-        /// <summary>
-        /// get_NodeY and set_NodeY share DISPID 205 because they are the get and put halves of one
-        /// indexed property. C# exposes them as plain methods, so both must be called explicitly.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(205)]
-        double get_NodeY([System.Runtime.InteropServices.In()] int Index);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(205)]
-        void set_NodeY([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] double pVal);
-        
-        /// <summary>
-        /// Index selects the node and Pos selects which control point of that node is read. The
-        /// same pair is used by the matching setter.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(209)]
-        double get_ControlPointX(
-                    [System.Runtime.InteropServices.In()] int Index, 
-                    [System.Runtime.InteropServices.In()] ProGrapherFoundation.PgsPosEnum Pos);
-        
-        /// <summary>
-        /// In an indexed property put, the new value comes last (pVal), after all index arguments.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(209)]
-        void set_ControlPointX(
-                    [System.Runtime.InteropServices.In()] int Index, 
-                    [System.Runtime.InteropServices.In()] ProGrapherFoundation.PgsPosEnum Pos, 
-                    [System.Runtime.InteropServices.In()] double pVal);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(210)]
-        double get_ControlPointY(
-                    [System.Runtime.InteropServices.In()] int Index, 
-                    [System.Runtime.InteropServices.In()] ProGrapherFoundation.PgsPosEnum Pos);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(210)]
-        void set_ControlPointY(
-                    [System.Runtime.InteropServices.In()] int Index, 
-                    [System.Runtime.InteropServices.In()] ProGrapherFoundation.PgsPosEnum Pos, 
-                    [System.Runtime.InteropServices.In()] double pVal);
-    }
     
     /// <summary>
     /// The suffix _2 keeps this coclass apart from LineClass, an interface name already taken. It
@@ -554,45 +299,17 @@ namespace ProGrapherFoundation
                     [System.Runtime.InteropServices.In()] int Index, 
                     [System.Runtime.InteropServices.In()] ProGrapherFoundation.PgsPosEnum Pos, 
                     [System.Runtime.InteropServices.In()] double pVal);
-    }
-    
-    [System.Runtime.InteropServices.GuidAttribute("4F6C39CB-74CC-4833-93C1-815178B7B568")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(272)))]
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    public interface ILog
-    {
-        
-        /// <summary>
-        /// DISPID -4 with flag 65 makes this the hidden enumerator. foreach over LogClass uses it
-        /// to walk the log's messages.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
-        [return: System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        System.Collections.IEnumerator GetEnumerator();
-        
-        /// <summary>
-        /// Item takes an int Index only, unlike the VARIANT keys of Layers and Parameters, so
-        /// messages cannot be looked up by string.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(0)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Message Item([System.Runtime.InteropServices.In()] int Index);
-        
-        /// <summary>
-        /// Source and Message are marshalled as BSTRs. A null string is passed as a null BSTR.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(1)]
-        void Add(
-                    [System.Runtime.InteropServices.In()] ProGrapherFoundation.PgsLogMessageTypeEnum Category, 
-                    [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] string Source, 
-                    [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] string Message);
-        
-        /// <summary>
-        /// RemoveAll clears every message. There is no call to remove a single entry.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(2)]
-        void RemoveAll();
+
+        [System.Runtime.InteropServices.DispIdAttribute(201)]
+        public virtual extern int ParentIndex { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispIdAttribute(201)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(200)]
+        public virtual extern Shape InteriorParent { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispIdAttribute(200)] [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(202)]
+        public virtual extern string ClassID { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispIdAttribute(202)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(203)]
+        public virtual extern bool Selected { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispIdAttribute(203)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(204)]
+        public virtual extern bool isConnected { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispIdAttribute(204)] [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispIdAttribute(204)] [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] set; }
     }
     
     [System.Runtime.InteropServices.GuidAttribute("4F6C39CB-74CC-4833-93C1-815178B7B568")]
@@ -623,78 +340,6 @@ namespace ProGrapherFoundation
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         public virtual extern void RemoveAll();
-    }
-    
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(272)))]
-    [System.Runtime.InteropServices.GuidAttribute("E15CFB12-33DA-4467-BA1D-E9B57F4B205A")]
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    public interface IParameters
-    {
-        
-        /// <summary>
-        /// set_Item, let_Item and get_Item share DISPID 0, the default member. set_Item is the
-        /// by-reference put (propputref) used for object values; let_Item is the by-value put
-        /// (propput).
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(0)]
-        void set_Item(
-                    [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.Struct)] ref object Key, 
-                    [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.Struct)] ref object Item);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(0)]
-        void let_Item(
-                    [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.Struct)] ref object Key, 
-                    [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.Struct)] ref object Item);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(0)]
-        [return: System.Runtime.InteropServices.MarshalAs(UnmanagedType.Struct)]
-        object get_Item([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.Struct)] ref object Key);
-        
-        /// <summary>
-        /// Add and set_Item are separate calls. How the engine handles a key that already exists is
-        /// decided in native code for each of them.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(1)]
-        void Add(
-                    [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.Struct)] ref object Key, 
-                    [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.Struct)] ref object Item);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(2)]
-        void Remove([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.Struct)] ref object Key);
-        
-        /// <summary>
-        /// RemoveAll is hidden (flag 65), unlike ILog.RemoveAll, but early-bound calls still reach
-        /// it.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(3)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
-        void RemoveAll();
-        
-        /// <summary>
-        /// Exists takes Key by ref, so even a literal key must first be stored in an object
-        /// variable.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(5)]
-        bool Exists([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(UnmanagedType.Struct)] ref object Key);
-        
-        /// <summary>
-        /// Keys and Items each return a VARIANT. Pairing them by position assumes the engine
-        /// returns both in the same order.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(6)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
-        [return: System.Runtime.InteropServices.MarshalAs(UnmanagedType.Struct)]
-        object Keys();
-        
-        [System.Runtime.InteropServices.DispIdAttribute(7)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
-        [return: System.Runtime.InteropServices.MarshalAs(UnmanagedType.Struct)]
-        object Items();
-        
-        [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
-        [return: System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        System.Collections.IEnumerator GetEnumerator();
     }
     
     [System.Runtime.InteropServices.GuidAttribute("048D61C0-5914-4A61-B235-E2F8C2B981F6")]

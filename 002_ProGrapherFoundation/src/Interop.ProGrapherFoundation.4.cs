@@ -340,6 +340,17 @@ namespace ProGrapherFoundation
         public virtual extern double get_ControlPointY([In] int Index, [In] PgsPosEnum Pos);
         [DispId(210), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_ControlPointY([In] int Index, [In] PgsPosEnum Pos, [In] double pVal);
+
+        [DispId(201)]
+        public virtual extern int ParentIndex { [DispId(201), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(200)]
+        public virtual extern Shape InteriorParent { [DispId(200), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(202)]
+        public virtual extern string ClassID { [DispId(202), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(203)]
+        public virtual extern bool Selected { [DispId(203), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(204)]
+        public virtual extern bool isConnected { [DispId(204), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.U1)] get; [DispId(204), MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.U1)] set; }
     }
 
     /// <summary>
@@ -403,6 +414,21 @@ namespace ProGrapherFoundation
         [DispId(0x22), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Shape GetConnectedShape([In] int Index);
+
+        [DispId(201)]
+        public virtual extern int ParentIndex { [DispId(201), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(200)]
+        public virtual extern Shape InteriorParent { [DispId(200), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(202)]
+        public virtual extern string ClassID { [DispId(202), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(203)]
+        public virtual extern bool Selected { [DispId(203), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(204)]
+        public virtual extern bool isConnected { [DispId(204), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.U1)] get; [DispId(204), MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.U1)] set; }
+        [DispId(16)]
+        public virtual extern bool CustomDraw { [DispId(16), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(16), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(17)]
+        public virtual extern Styles Styles { [DispId(17), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ComImport, Guid("12D205D6-A437-417B-83C3-253693E4625B"), DefaultMember("Name"), ClassInterface(ClassInterfaceType.None)]
@@ -433,5 +459,16 @@ namespace ProGrapherFoundation
         [DispId(0x22), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Shape GetConnectedShape([In] int Index);
+
+        [DispId(201)]
+        public virtual extern int ParentIndex { [DispId(201), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(200)]
+        public virtual extern Shape InteriorParent { [DispId(200), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(202)]
+        public virtual extern string ClassID { [DispId(202), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(203)]
+        public virtual extern bool Selected { [DispId(203), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(204)]
+        public virtual extern bool isConnected { [DispId(204), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.U1)] get; [DispId(204), MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.U1)] set; }
     }
 }

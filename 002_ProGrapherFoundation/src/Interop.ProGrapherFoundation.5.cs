@@ -50,5 +50,13 @@ namespace ProGrapherFoundation
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object Items();
+
+        [DispId(200)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void AddShape([In][MarshalAs(UnmanagedType.Interface)] Shape NewShape, [In][MarshalAs(UnmanagedType.Interface)][Optional] Shape Where);
+
+        [DispId(201)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void RemoveShape([In][MarshalAs(UnmanagedType.Interface)] Shape Which);
     }
 }

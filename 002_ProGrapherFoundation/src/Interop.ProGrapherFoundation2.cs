@@ -38,5 +38,8 @@ namespace ProGrapherFoundation
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Text Create([In] double X, [In] double Y, [In][MarshalAs(UnmanagedType.BStr)] string Text);
+
+        [DispId(12)]
+        public virtual extern Styles Styles { [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

@@ -41,5 +41,7 @@ namespace ProGrapherFoundation
         [DispId(13)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool KillTimer([In] int TimerID);
+
+        public virtual extern event IWindowEvents_MouseMoveEventHandler MouseMove;
     }
 }

@@ -96,6 +96,11 @@ namespace ProGrapherFoundation
         void FitToWidth();
         [DispId(42)]
         void FitToHeight();
+
+        [DispId(3)]
+        Window Window { [DispId(3)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(4)]
+        Layer ActiveLayer { [DispId(4)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
     
     /// <summary>
@@ -141,6 +146,17 @@ namespace ProGrapherFoundation
         public virtual extern void RemoveMember([In, MarshalAs(UnmanagedType.Interface)] Shape Member);
         [DispId(203), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void RemoveAllMembers();
+
+        [DispId(201)]
+        public virtual extern int ParentIndex { [DispId(201), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(200)]
+        public virtual extern Shape InteriorParent { [DispId(200), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(202)]
+        public virtual extern string ClassID { [DispId(202), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(203)]
+        public virtual extern bool Selected { [DispId(203), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(204)]
+        public virtual extern bool isConnected { [DispId(204), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.U1)] get; [DispId(204), MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.U1)] set; }
     }
     
     [ComImport]
@@ -240,6 +256,11 @@ namespace ProGrapherFoundation
         [DispId(34)]
         [return: MarshalAs(UnmanagedType.Interface)]
         new Shape GetConnectedShape([In] int Index);
+
+        [DispId(16)]
+        bool CustomDraw { [DispId(16)] get; [DispId(16)] set; }
+        [DispId(17)]
+        Styles Styles { [DispId(17)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
     
     [TypeLibType(4288)]
