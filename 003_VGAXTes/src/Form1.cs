@@ -124,7 +124,15 @@ namespace VGAXTes
 		static void Main() 
 		{
 			// The ActiveX control needs the single-threaded apartment set by STAThread on Main.
-			Application.Run(new Form1());
+			System.Windows.Forms.Application.Run(new Form1());
+		}
+
+		//Connect to the control's document and window
+		private void Form1_Load(object sender, System.EventArgs e)
+		{
+			this.AxDoc = this.axProGrapherControl1.Document;
+			this.AxWnd = this.AxDoc.Window;
+			this.AxWnd.MouseMove += new IWindowEvents_MouseMoveEventHandler(this.AxWnd_MouseMove);
 		}
 
 		//Create an AxWnd_MouseMove function to show the current coordinates in millimeters
@@ -153,67 +161,67 @@ namespace VGAXTes
 			// The new layer must be made active first, because every CreateClass call below goes
 			// through ActiveLayer and so adds its shapes to this layer.
 			this.AxDoc.CreateLayer(0, "Test").Active = true;
-                        // The cast has to match the enum passed to CreateClass; pgsClassArc
+                        // The cast has to match the enum passed to CreateClass; ciArc
                         // returns an object cast to ArcClass here.
-                        ArcClass cls = (ArcClass) this.AxDoc.ActiveLayer.CreateClass(PgsClassEnum.pgsClassArc, null, 0, 0);
+                        ArcClass cls = (ArcClass) this.AxDoc.ActiveLayer.CreateClass(PgsClassEnum.ciArc, null, 0, 0);
 			
 			//Create Arc
-			Arc Arc2 = cls.Create( PgsArcTypeEnum.pgsOpenChord, 0.005, 0.025, 0.065, 0.04, 0, 180);
-			Arc Arc3 = cls.Create( PgsArcTypeEnum.pgsOpenArc, 0.075, 0.005, 0.04, 0.04, 40, 220);
+			Arc Arc2 = cls.Create( PgsArcTypeEnum.atSegment, 0.005, 0.025, 0.065, 0.04, 0, 180);
+			Arc Arc3 = cls.Create( PgsArcTypeEnum.atSimple, 0.075, 0.005, 0.04, 0.04, 40, 220);
 			Arc2.CustomDraw = true;
-                        Arc2.Styles.BrushStyle = PgsBrushStyleEnum.pgsBrushSolid;
+                        Arc2.Styles.BrushStyle = PgsBrushStyleEnum.bsSolid;
 			Arc2.Styles.SolidGround = true;
 			Arc2.Styles.Color = 1110000;
 			Arc2.Styles.NullBrush = false;
 			Arc2.Styles.NullPen = false;
 			Arc2.Styles.ContourColor = 0;
-			Arc2.Styles.PenStyle = PgsPenStyleEnum.pgsPenDash;
+			Arc2.Styles.PenStyle = PgsPenStyleEnum.psDash;
 			Arc2.Styles.PenWidth = 0.0005;
 			
                         Arc3.CustomDraw = true;
-			Arc3.Styles.BrushStyle = PgsBrushStyleEnum.pgsBrushSolid;
+			Arc3.Styles.BrushStyle = PgsBrushStyleEnum.bsSolid;
 			Arc3.Styles.SolidGround = true;
-			Arc3.Styles.Gradient = PgsGradientType.pgsHorizontal;
+			Arc3.Styles.Gradient = PgsGradientType.grHorizontal;
 			Arc3.Styles.Color = 0xFF0000;
 			Arc3.Styles.GroundColor = 16776900;
 			Arc3.Styles.NullBrush = false;
 			Arc3.Styles.NullPen = false;
 			Arc3.Styles.ContourColor = 0;
-			Arc3.Styles.PenStyle = PgsPenStyleEnum.pgsPenSolid;
+			Arc3.Styles.PenStyle = PgsPenStyleEnum.psSolid;
 			Arc3.Styles.PenWidth = 0.0005;
 			
 			//Create Rectangle
 			RectangleClass RectangleObject;
 			ProGrapherFoundation.Rectangle Rectangle1;
 
-			RectangleObject = (RectangleClass)this.AxDoc.ActiveLayer.CreateClass(PgsClassEnum.pgsClassRectangle,null, 0, 0);
+			RectangleObject = (RectangleClass)this.AxDoc.ActiveLayer.CreateClass(PgsClassEnum.ciRectangle,null, 0, 0);
 			Rectangle1 = RectangleObject.Create(0.04, 0.05, 0.025, 0.025, "");
 			ProGrapherFoundation.Rectangle Rectangle2 = RectangleObject.Create(0.075, 0.05, 0.035, 0.015, "");
 			Rectangle1.CustomDraw = true;
-			Rectangle1.Styles.BrushStyle = PgsBrushStyleEnum.pgsBrushSolid;
+			Rectangle1.Styles.BrushStyle = PgsBrushStyleEnum.bsSolid;
 			Rectangle1.Styles.SolidGround = true;
 			Rectangle1.Styles.Color = 2263842;
 			Rectangle1.Styles.NullBrush = false;
 			Rectangle1.Styles.NullPen = false;
 			Rectangle1.Styles.ContourColor = 0;
-			Rectangle1.Styles.PenStyle = PgsPenStyleEnum.pgsPenSolid;
+			Rectangle1.Styles.PenStyle = PgsPenStyleEnum.psSolid;
 			Rectangle1.Styles.PenWidth = 0.0005;
 			Rectangle1.Styles.Alpha = 128;
 
 			Rectangle2.CustomDraw = true;
-			Rectangle2.Styles.BrushStyle = PgsBrushStyleEnum.pgsBrushSolid;
+			Rectangle2.Styles.BrushStyle = PgsBrushStyleEnum.bsSolid;
 			Rectangle2.Styles.SolidGround = true;
-			Rectangle2.Styles.Gradient = PgsGradientType.pgsHorizontal;
+			Rectangle2.Styles.Gradient = PgsGradientType.grHorizontal;
 			Rectangle2.Styles.Color = 0xFF;
 			Rectangle2.Styles.GroundColor = 11529966;
 			Rectangle2.Styles.NullBrush = false;
 			Rectangle2.Styles.NullPen = false;
 			Rectangle2.Styles.ContourColor = 0;
-			Rectangle2.Styles.PenStyle = PgsPenStyleEnum.pgsPenDashDotDot;
+			Rectangle2.Styles.PenStyle = PgsPenStyleEnum.psDashDotDot;
 			Rectangle2.Styles.PenWidth = 0.0005;
 
 			//Create Text
-			TextClass Text1 = (TextClass)this.AxDoc.ActiveLayer.CreateClass(PgsClassEnum.pgsClassText,null, 0, 0);
+			TextClass Text1 = (TextClass)this.AxDoc.ActiveLayer.CreateClass(PgsClassEnum.ciText,null, 0, 0);
 			// Font settings go on the text class before Create so both strings below are drawn
 			// with them; 0.005 is a 5 mm font size.
 			Text1.Styles.FontName = "Arial";
@@ -222,14 +230,14 @@ namespace VGAXTes
 			Text1.Create(0.002,0.008, "You can draw text.");
 
 			//Create Line
-			LineClass LineObject = (LineClass)this.AxDoc.ActiveLayer.CreateClass(PgsClassEnum.pgsClassLine, null, 0, 0);
+			LineClass LineObject = (LineClass)this.AxDoc.ActiveLayer.CreateClass(PgsClassEnum.ciLine, null, 0, 0);
 			// The line starts with no nodes, and each AddNode appends one point in order, giving a
 			// four-point polyline.
 			Line Line1 = LineObject.CreateEmpty();
-			Line1.AddNode(0.01, 0.02, 0.0f);
-			Line1.AddNode(0.03, 0.04, 0.0f);
-			Line1.AddNode(0.07, 0.01 , 0.0f);
-			Line1.AddNode(0.1, 0.03, 0.00f);
+			Line1.AddNode(0.01, 0.02);
+			Line1.AddNode(0.03, 0.04);
+			Line1.AddNode(0.07, 0.01);
+			Line1.AddNode(0.1, 0.03);
 		}
 	}
 }

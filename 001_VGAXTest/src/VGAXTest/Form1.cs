@@ -159,6 +159,19 @@ namespace VGAXTest
 
         internal virtual ProGrapherFoundation.Window AxWnd {
             get { return this._AxWnd; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set {
+                if (!(_AxWnd == null))
+                {
+                    _AxWnd.MouseMove -= AxWnd_MouseMove;
+                }
+
+                _AxWnd = value;
+                if (!(_AxWnd == null))
+                {
+                    _AxWnd.MouseMove += AxWnd_MouseMove;
+                }
+            }
         }
 
         private System.Windows.Forms.Button _Button1;
@@ -245,7 +258,7 @@ namespace VGAXTest
         [STAThread()]
 		public static void Main()
 		{
-			Application.Run(new Form1());
+			System.Windows.Forms.Application.Run(new Form1());
 		}
 
         private void Button1_Click(System.Object sender, System.EventArgs e)
@@ -291,13 +304,13 @@ namespace VGAXTest
 
             // CreateClass returns a general class object, so the cast has to match the enum
             // passed. A mismatch throws InvalidCastException here.
-            arcc = (ArcClass) AxDoc.ActiveLayer.CreateClass(PgsClassEnum.PgsArc);
-            arc1 = arcc.Create(PgsArcTypeEnum.PgsEllipseArc, 0.005, 0.025, 0.065, 0.04, 0.0, 180.0);
-            arc2 = arcc.Create(PgsArcTypeEnum.PgsCircleArc, 0.075, 0.005, 0.04, 0.04, 40.0, 220.0);
+            arcc = (ArcClass) AxDoc.ActiveLayer.CreateClass(PgsClassEnum.ciArc, null);
+            arc1 = arcc.Create(PgsArcTypeEnum.atSimple, 0.005, 0.025, 0.065, 0.04, 0.0, 180.0);
+            arc2 = arcc.Create(PgsArcTypeEnum.atSimple, 0.075, 0.005, 0.04, 0.04, 40.0, 220.0);
 
             ar = arc1;
             ar.CustomDraw = true;
-            ar.Styles.BrushStyle = PgsBrushStyleEnum.PgsSolidStyle;
+            ar.Styles.BrushStyle = PgsBrushStyleEnum.bsSolid;
             ar.Styles.SolidGround = true;
             // RGB packs red in the low byte, so RGB(0, 128, 255) = 128 * 256 + 255 * 65536 =
             // 16744448. The value is never negative, so the UInt32 conversion does not throw.
@@ -305,7 +318,7 @@ namespace VGAXTest
             ar.Styles.NullBrush = false;
             ar.Styles.NullPen = false;
             ar.Styles.ContourColor = Convert.ToUInt32(Information.RGB(0, 0, 0));
-            ar.Styles.PenStyle = PgsPenStyleEnum.PgsDash;
+            ar.Styles.PenStyle = PgsPenStyleEnum.psDash;
             ar.Styles.PenWidth = 0.0005;
             // This clears only the local alias before ar is reused for arc2; arc1 keeps the styles
             // set above.
@@ -313,50 +326,50 @@ namespace VGAXTest
 
             ar = arc2;
             ar.CustomDraw = true;
-            ar.Styles.BrushStyle = PgsBrushStyleEnum.PgsSolidStyle;
+            ar.Styles.BrushStyle = PgsBrushStyleEnum.bsSolid;
             ar.Styles.SolidGround = true;
-            ar.Styles.Gradient = PgsGradientType.PgsCentralGradient;
+            ar.Styles.Gradient = PgsGradientType.grHorizontal;
             ar.Styles.Color = Convert.ToUInt32(Information.RGB(255, 0, 0));
             ar.Styles.GroundColor = Convert.ToUInt32(Information.RGB(255, 255, 0));
             ar.Styles.NullBrush = false;
             ar.Styles.NullPen = false;
             ar.Styles.ContourColor = Convert.ToUInt32(Information.RGB(0, 0, 0));
-            ar.Styles.PenStyle = PgsPenStyleEnum.PgsSolidLine;
+            ar.Styles.PenStyle = PgsPenStyleEnum.psSolid;
             ar.Styles.PenWidth = 0.0005;
             ar = null;
 
-            recc = (RectangleClass) AxDoc.ActiveLayer.CreateClass(PgsClassEnum.PgsRectangle);
+            recc = (RectangleClass) AxDoc.ActiveLayer.CreateClass(PgsClassEnum.ciRectangle, null);
             rect1 = recc.Create(0.04, 0.05, 0.025, 0.025);
             rect2 = recc.Create(0.075, 0.05, 0.035, 0.015);
 
             rect3 = rect1;
             rect3.CustomDraw = true;
-            rect3.Styles.BrushStyle = PgsBrushStyleEnum.PgsSolidStyle;
+            rect3.Styles.BrushStyle = PgsBrushStyleEnum.bsSolid;
             rect3.Styles.SolidGround = true;
             rect3.Styles.Color = Convert.ToUInt32(Information.RGB(255, 128, 192));
             rect3.Styles.NullBrush = false;
             rect3.Styles.NullPen = false;
             rect3.Styles.ContourColor = Convert.ToUInt32(Information.RGB(0, 0, 0));
-            rect3.Styles.PenStyle = PgsPenStyleEnum.PgsSolidLine;
+            rect3.Styles.PenStyle = PgsPenStyleEnum.psSolid;
             rect3.Styles.PenWidth = 0.0005;
             rect3.Styles.Alpha = 128;
             rect3 = null;
 
             rect4 = rect2;
             rect4.CustomDraw = true;
-            rect4.Styles.BrushStyle = PgsBrushStyleEnum.PgsSolidStyle;
+            rect4.Styles.BrushStyle = PgsBrushStyleEnum.bsSolid;
             rect4.Styles.SolidGround = true;
-            rect4.Styles.Gradient = PgsGradientType.PgsCentralGradient;
+            rect4.Styles.Gradient = PgsGradientType.grHorizontal;
             rect4.Styles.Color = Convert.ToUInt32(Information.RGB(0, 128, 0));
             rect4.Styles.GroundColor = Convert.ToUInt32(Information.RGB(255, 255, 0));
             rect4.Styles.NullBrush = false;
             rect4.Styles.NullPen = false;
             rect4.Styles.ContourColor = Convert.ToUInt32(Information.RGB(0, 0, 0));
-            rect4.Styles.PenStyle = PgsPenStyleEnum.PgsDashDot;
+            rect4.Styles.PenStyle = PgsPenStyleEnum.psDashDot;
             rect4.Styles.PenWidth = 0.0005;
             rect4 = null;
 
-            tc = (TextClass) AxDoc.ActiveLayer.CreateClass(PgsClassEnum.PgsText);
+            tc = (TextClass) AxDoc.ActiveLayer.CreateClass(PgsClassEnum.ciText, null);
             // The font is set on the class before either Create call, so both texts are created
             // after it.
             tc.Styles.FontName = "Arial";
@@ -364,7 +377,7 @@ namespace VGAXTest
             tc.Create(0.002, 0.002, "This is a text.");
             tc.Create(0.002, 0.008, "You can draw text.");
 
-            lc = (LineClass) AxDoc.ActiveLayer.CreateClass(PgsClassEnum.PgsLine);
+            lc = (LineClass) AxDoc.ActiveLayer.CreateClass(PgsClassEnum.ciLine, null);
             // Nodes are appended in call order, so this line runs through the four points in the
             // order listed.
             line = lc.CreateEmpty();
