@@ -18,6 +18,9 @@ public abstract class FormJobs : IDisposable
     protected FormJobs(Form form)
     {
         this.form = form;
+        // Placed beside the real pointer, so that no real mouse move reaches the form.
+        form.StartPosition = FormStartPosition.Manual;
+        form.Location = Cursor.Position + new System.Drawing.Size(1, 1);
         form.Show();
         Application.DoEvents();
     }
