@@ -34,4 +34,15 @@ public class WindowEventTests
 
         Assert.Equal(new[] { "second 3 4" }, calls);
     }
+
+    [Fact]
+    public void RemovingBeforeAnyAddDoesNothing()
+    {
+        window.MouseMove -= First;
+        window.MouseMove += Second;
+
+        ((EngineWindow)window).RaiseMouseMove(0, 5, 6);
+
+        Assert.Equal(new[] { "second 5 6" }, calls);
+    }
 }

@@ -27,10 +27,15 @@ namespace ProGrapherFoundation
 
     internal sealed partial class IWindowEvents_EventProvider
     {
+        ~IWindowEvents_EventProvider()
+        {
+            Teardown();
+        }
+
         /// <summary>
         /// Unadvises every sink still advised and lets go of the connection point.
         /// </summary>
-        public void Finalize()
+        private void Teardown()
         {
             Monitor.Enter(this);
             try
@@ -58,10 +63,15 @@ namespace ProGrapherFoundation
 
     internal sealed partial class IDocumentEvents_EventProvider
     {
+        ~IDocumentEvents_EventProvider()
+        {
+            Teardown();
+        }
+
         /// <summary>
         /// Unadvises every sink still advised and lets go of the connection point.
         /// </summary>
-        public void Finalize()
+        private void Teardown()
         {
             Monitor.Enter(this);
             try

@@ -85,9 +85,9 @@ namespace ProGrapherFoundation
             {
                 // The count is taken before any removal and covers helpers of every event kind,
                 // not only BeforeScrollChange ones.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
-                // With an empty list, nothing is removed and no Unadvise is called.
+                // With an empty or null list, nothing is removed and no Unadvise is called.
                 if ((0 < count))
                 {
                     do 
@@ -168,7 +168,7 @@ namespace ProGrapherFoundation
                 // The connection stays open while any helper of any kind remains. Removing the
                 // last BeforeScaleChange handler alone tears it down only if no other event kind
                 // has a handler.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -236,7 +236,7 @@ namespace ProGrapherFoundation
                 // Same search as remove_BeforeScrollChange. Example: three helpers of mixed kinds
                 // give count 3, and a match at index 1 unadvises that helper and keeps the
                 // connection.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -300,7 +300,7 @@ namespace ProGrapherFoundation
             {
                 // Removes the first ConnectionCreate helper whose delegate equals eventSink.
                 // Helpers of other kinds are left as they are.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -365,7 +365,7 @@ namespace ProGrapherFoundation
             {
                 // Removes one SelectionChange helper per call, even when the same delegate was
                 // added more than once.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -430,7 +430,7 @@ namespace ProGrapherFoundation
             {
                 // Removes the first matching ShapeDelete helper. If it was the only helper of any
                 // kind, the connection point is released.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -494,7 +494,7 @@ namespace ProGrapherFoundation
             {
                 // A ShapeCreate delegate that was never added finds no match, and the call returns
                 // without changing anything.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -559,7 +559,7 @@ namespace ProGrapherFoundation
             {
                 // Removes the first ClassChange helper that matches. It exits right after the
                 // first removal, so the index never passes a shifted element.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -623,7 +623,7 @@ namespace ProGrapherFoundation
             {
                 // Removes the first ClassDelete helper that matches. The connection is released
                 // only when the list held exactly one helper before removal.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -688,7 +688,7 @@ namespace ProGrapherFoundation
             {
                 // Removes the first matching ClassCreate helper, using the same count rule as the
                 // other remove methods.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -753,7 +753,7 @@ namespace ProGrapherFoundation
             {
                 // Removes the first ActiveClassChange helper that matches. ClassChange helpers are
                 // never touched here.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -818,7 +818,7 @@ namespace ProGrapherFoundation
             {
                 // Removes the first matching LayersChange helper. A LayerChange helper is never
                 // matched here, even if both wrap the same method.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -882,7 +882,7 @@ namespace ProGrapherFoundation
             {
                 // Removes the first LayerChange helper that matches. Helpers for LayersChange
                 // remain advised.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -947,7 +947,7 @@ namespace ProGrapherFoundation
             {
                 // Removes the first matching LayerDelete helper, using the same count rule as the
                 // other remove methods.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -1011,7 +1011,7 @@ namespace ProGrapherFoundation
             {
                 // Removes the first LayerCreate helper that matches. The connection stays open
                 // while other helpers remain.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -1076,7 +1076,7 @@ namespace ProGrapherFoundation
             {
                 // Removes the first ActiveLayerChange helper that matches. LayerChange helpers are
                 // never touched here.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -1140,7 +1140,7 @@ namespace ProGrapherFoundation
             {
                 // Removes the first matching ParametersChange helper, using the same count rule as
                 // the other remove methods.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -1204,7 +1204,7 @@ namespace ProGrapherFoundation
             {
                 // Removes the first matching ScrollChange helper. BeforeScrollChange helpers are
                 // skipped because their ScrollChange field is null.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -1268,7 +1268,7 @@ namespace ProGrapherFoundation
             {
                 // Removes the first matching ScaleChange helper. BeforeScaleChange helpers remain
                 // advised.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -1332,7 +1332,7 @@ namespace ProGrapherFoundation
             {
                 // Removes the first BeforeSave helper that matches, using the same count rule as
                 // the other remove methods.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -1397,7 +1397,7 @@ namespace ProGrapherFoundation
             {
                 // Removes the first matching Close helper. If it was the only helper left, the
                 // connection point is released here.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -1461,7 +1461,7 @@ namespace ProGrapherFoundation
             {
                 // Removes the first Open helper that matches, using the same count rule as the
                 // other remove methods.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count))
                 {
@@ -1514,12 +1514,12 @@ namespace ProGrapherFoundation
         }
 
         /// <summary>
-        /// Calls Finalize directly, then tells the garbage collector not to run the finalizer again
-        /// for this object.
+        /// Runs the finalizer's teardown now, then tells the garbage collector not to run the
+        /// finalizer again for this object.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Teardown();
             GC.SuppressFinalize(this);
         }
     }

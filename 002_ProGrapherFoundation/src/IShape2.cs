@@ -4,8 +4,7 @@ using System.Runtime.InteropServices;
 namespace ProGrapherFoundation
 {
     /// <summary>
-    /// Extends IShape with Clone and ChangeClass at 204 and 205. DispId 204 is also used by the
-    /// inherited isConnected; dispatch by number can therefore reach either member.
+    /// Extends IShape with Clone, at IShape's own Clone DispId 30, and ChangeClass at 205.
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("FCD7B09B-1F33-45B2-A59B-0A923A9E54BF")]
@@ -18,7 +17,7 @@ namespace ProGrapherFoundation
         /// </summary>
         /// <returns></returns>
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(204)]
+        [DispId(30)]
         Shape Clone();
 
         /// <summary>

@@ -171,7 +171,7 @@ namespace ProGrapherFoundation
         scSizeWE = 0x7f84,
         scSizeNS = 0x7f85,
         scSizeAll = 0x7f86,
-        scNo = 0x7f24,
+        scNo = 0x7f88,
         scAppStarting = 0x7f8a,
         scHelp = 0x7f8b
     }

@@ -213,15 +213,15 @@ namespace ProGrapherFoundation
             }
             remove
             {
-                // Remove expects the sink list to exist, which holds only while at least one
-                // handler is added on this provider.
+                // With no handler added on this provider the sink list is null, and remove does
+                // nothing.
                 System.Threading.Monitor.Enter(this);
                 try
                 {
                     int index = 0;
                     // The loop breaks right after its one RemoveAt, so the captured count is never
                     // used after the list has changed.
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     while ((index < count))
                     {
                         ProGrapherFoundation.IWindowEvents_SinkHelper tmpSinkHelper = ((ProGrapherFoundation.IWindowEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
@@ -296,7 +296,7 @@ namespace ProGrapherFoundation
                 try
                 {
                     int index = 0;
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     while ((index < count))
                     {
                         ProGrapherFoundation.IWindowEvents_SinkHelper tmpSinkHelper = ((ProGrapherFoundation.IWindowEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
@@ -358,7 +358,7 @@ namespace ProGrapherFoundation
                 try
                 {
                     int index = 0;
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     while ((index < count))
                     {
                         ProGrapherFoundation.IWindowEvents_SinkHelper tmpSinkHelper = ((ProGrapherFoundation.IWindowEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
@@ -420,7 +420,7 @@ namespace ProGrapherFoundation
                 try
                 {
                     int index = 0;
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     while ((index < count))
                     {
                         ProGrapherFoundation.IWindowEvents_SinkHelper tmpSinkHelper = ((ProGrapherFoundation.IWindowEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
@@ -482,7 +482,7 @@ namespace ProGrapherFoundation
                 try
                 {
                     int index = 0;
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     while ((index < count))
                     {
                         ProGrapherFoundation.IWindowEvents_SinkHelper tmpSinkHelper = ((ProGrapherFoundation.IWindowEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
@@ -544,7 +544,7 @@ namespace ProGrapherFoundation
                 try
                 {
                     int index = 0;
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     while ((index < count))
                     {
                         ProGrapherFoundation.IWindowEvents_SinkHelper tmpSinkHelper = ((ProGrapherFoundation.IWindowEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
@@ -606,7 +606,7 @@ namespace ProGrapherFoundation
                 try
                 {
                     int index = 0;
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     while ((index < count))
                     {
                         ProGrapherFoundation.IWindowEvents_SinkHelper tmpSinkHelper = ((ProGrapherFoundation.IWindowEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
@@ -668,7 +668,7 @@ namespace ProGrapherFoundation
                 try
                 {
                     int index = 0;
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     while ((index < count))
                     {
                         ProGrapherFoundation.IWindowEvents_SinkHelper tmpSinkHelper = ((ProGrapherFoundation.IWindowEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
@@ -730,7 +730,7 @@ namespace ProGrapherFoundation
                 try
                 {
                     int index = 0;
-                    int count = this.m_aEventSinkHelpers.Count;
+                    int count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     while ((index < count))
                     {
                         ProGrapherFoundation.IWindowEvents_SinkHelper tmpSinkHelper = ((ProGrapherFoundation.IWindowEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
@@ -771,7 +771,7 @@ namespace ProGrapherFoundation
         {
             // Runs the finalization teardown now, then tells the GC not to run the finalizer a
             // second time.
-            Finalize();
+            Teardown();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -22,7 +22,7 @@ namespace ProGrapherFoundation
         public virtual extern bool HitTest([In] double X, [In] double Y);
         [DispId(29), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Delete();
-        [DispId(204), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(30), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Shape Clone();
         [DispId(205), MethodImpl(MethodImplOptions.InternalCall)]
