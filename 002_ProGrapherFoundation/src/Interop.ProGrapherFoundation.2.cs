@@ -363,8 +363,8 @@ namespace ProGrapherFoundation
     }
     
     /// <summary>
-    /// Style set. Only Clone is declared, at DispId 27, and that slot position must match the
-    /// native vtable.
+    /// Style set. Clone, at DispId 27, comes first, and that slot position must match the native
+    /// vtable.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("4C87123C-E9F1-45B8-87B8-3534ED7A6510")]
