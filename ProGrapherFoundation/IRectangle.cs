@@ -1,0 +1,57 @@
+namespace ProGrapherFoundation
+{
+
+    /// <summary>
+    /// Interface for a rectangle shape. It declares no members of its own, but it still has to
+    /// declare all IShape members again, in order, so its vtable matches the native one.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("A209AD46-2F98-443C-8E60-F38033C7DF8F")]
+    [System.Reflection.DefaultMember("Name")]
+    [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    public interface IRectangle : IShape
+    {
+        [System.Runtime.InteropServices.DispId(26)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        new void Move([System.Runtime.InteropServices.In()] double AddToX, [System.Runtime.InteropServices.In()] double AddToY);
+
+        [System.Runtime.InteropServices.DispId(27)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        new void Rotate([System.Runtime.InteropServices.In()] double Angle, [System.Runtime.InteropServices.In()] double CenterX, [System.Runtime.InteropServices.In()] double CenterY);
+
+        [System.Runtime.InteropServices.DispId(28)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        new bool HitTest([System.Runtime.InteropServices.In()] double X, [System.Runtime.InteropServices.In()] double Y);
+
+        [System.Runtime.InteropServices.DispId(29)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        new void Delete();
+
+        [System.Runtime.InteropServices.DispId(30)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        new Shape Clone();
+
+        [System.Runtime.InteropServices.DispId(31)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        new void ChangeClass([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Class NewClass);
+
+        [System.Runtime.InteropServices.DispId(32)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        new void Select([System.Runtime.InteropServices.In()] ProGrapherFoundation.PgsSelectionEnum Options = ProGrapherFoundation.PgsSelectionEnum.smToTail);
+
+        [System.Runtime.InteropServices.DispId(33)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        new void Unselect();
+
+        [System.Runtime.InteropServices.DispId(34)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        new Shape GetConnectedShape([System.Runtime.InteropServices.In()] int Index);
+
+        [System.Runtime.InteropServices.DispId(16)]
+        bool CustomDraw { [System.Runtime.InteropServices.DispId(16)] get; [System.Runtime.InteropServices.DispId(16)] set; }
+        [System.Runtime.InteropServices.DispId(17)]
+        Styles Styles { [System.Runtime.InteropServices.DispId(17)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+    }
+}

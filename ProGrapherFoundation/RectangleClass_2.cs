@@ -1,0 +1,53 @@
+namespace ProGrapherFoundation
+{
+    using System;
+    using System.Collections;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// DefaultMember("Name") makes Name the default member for late-bound callers. Name is not
+    /// declared in this class.
+    /// </summary>
+    [ComImport, DefaultMember("Name"), ClassInterface(ClassInterfaceType.None), Guid("0FEF0611-CF23-4767-B63C-F6889DB27658")]
+    public class RectangleClass_2 : IRectangle, Rectangle
+    {
+        // Methods
+        [DispId(0x1a), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Move([In] double AddToX, [In] double AddToY);
+        [DispId(0x1b), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Rotate([In] double Angle, [In] double CenterX, [In] double CenterY);
+        [DispId(0x1c), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool HitTest([In] double X, [In] double Y);
+        [DispId(0x1d), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
+        [DispId(30), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern Shape Clone();
+        [DispId(0x1f), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ChangeClass([In, MarshalAs(UnmanagedType.Interface)] Class NewClass);
+        [DispId(0x20), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Select([In] PgsSelectionEnum Options = PgsSelectionEnum.smToTail);
+        [DispId(0x21), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Unselect();
+        [DispId(0x22), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern Shape GetConnectedShape([In] int Index);
+
+        [DispId(201)]
+        public virtual extern int ParentIndex { [DispId(201), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(200)]
+        public virtual extern Shape InteriorParent { [DispId(200), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(202)]
+        public virtual extern string ClassID { [DispId(202), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(203)]
+        public virtual extern bool Selected { [DispId(203), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(204)]
+        public virtual extern bool isConnected { [DispId(204), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.U1)] get; [DispId(204), MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.U1)] set; }
+        [DispId(16)]
+        public virtual extern bool CustomDraw { [DispId(16), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(16), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(17)]
+        public virtual extern Styles Styles { [DispId(17), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+    }
+}
