@@ -7,12 +7,11 @@ namespace ProGrapherFoundation
     using System.Reflection;
 
     /// <summary>
-    /// TypeLibType 4288 combines the dual, nonextensible and dispatchable flags. Calls can go
-    /// through the vtable or through IDispatch, so each DispId must match the application's type
-    /// library.
+    /// The interface is dual: calls can go through the vtable or through IDispatch, so each DispId
+    /// must match the application's type library.
     /// </summary>
     [ComImport]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     [Guid("C15DD531-E31E-4C16-8590-D08C762DD5C7")]
     [DefaultMember("Document")]
     public interface IApplication

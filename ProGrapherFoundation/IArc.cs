@@ -7,7 +7,7 @@ namespace ProGrapherFoundation
     using System.Reflection;
 
     [ComImport]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     [Guid("C2A22BBA-0C8C-4806-9F36-ACDF12B359AE")]
     [DefaultMember("Name")]
     public interface IArc : IShape

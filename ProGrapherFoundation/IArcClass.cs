@@ -13,7 +13,7 @@ namespace ProGrapherFoundation
     /// </summary>
     [ComImport]
     [Guid("09BBEF83-82C7-4610-BB8A-4A0C47D9CA50")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     [DefaultMember("Shapes")]
     public interface IArcClass : IClass
     {

@@ -6,7 +6,7 @@ namespace ProGrapherFoundation
     using System.Collections;
     using System.Reflection;
 
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     [Guid("E895CC60-7FB2-4B67-9FAA-3219D85C23CC")]
     [ComImport]
     [DefaultMember("Shapes")]

@@ -7,7 +7,7 @@ namespace ProGrapherFoundation
     using System.Reflection;
 
     [ComImport]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     [Guid("A21AB02C-349B-4744-9419-F15C21D2096A")]
     [DefaultMember("Item")]
     public interface IClasses : IEnumerable
@@ -20,12 +20,12 @@ namespace ProGrapherFoundation
         [return: MarshalAs(UnmanagedType.Interface)]
         new Class Item([In, MarshalAs(UnmanagedType.Struct)] object Key);
         /// <summary>
-        /// DispId -4 is the standard new-enumerator slot, and TypeLibFunc 1 marks it restricted.
+        /// DispId -4 is the standard new-enumerator slot, and TypeLibFunc marks it restricted.
         /// The custom marshaler wraps the returned IEnumVARIANT as an IEnumerator, which lets
         /// foreach work.
         /// </summary>
         [DispId(-4)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11" +
             "d50a3a")]

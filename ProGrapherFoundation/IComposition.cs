@@ -7,7 +7,7 @@ namespace ProGrapherFoundation
     using System.Reflection;
 
     [ComImport]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     [Guid("B21E51B1-80DE-4804-96D4-35A9A9C52017")]
     [DefaultMember("Name")]
     public interface IComposition : IShape

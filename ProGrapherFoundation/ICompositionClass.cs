@@ -6,7 +6,7 @@ namespace ProGrapherFoundation
     using System.Collections;
     using System.Reflection;
 
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     [Guid("1FAD2207-A6D7-4A23-8E47-D1FBCBB7476E")]
     [DefaultMember("Shapes")]
     [ComImport]

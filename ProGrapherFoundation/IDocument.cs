@@ -7,11 +7,11 @@ namespace ProGrapherFoundation
     using System.Reflection;
 
     /// <summary>
-    /// Flags 4160 mark this interface as dual and dispatchable but not nonextensible, so late-bound
+    /// The flags mark this interface as dual and dispatchable but not nonextensible, so late-bound
     /// callers may reach members that are not declared here.
     /// </summary>
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("42C62566-9C13-4BE2-9C38-660AEF56168B")]
     [DefaultMember("Layers")]
     public interface IDocument

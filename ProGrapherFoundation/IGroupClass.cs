@@ -5,12 +5,10 @@ using System.Runtime.InteropServices;
 namespace ProGrapherFoundation
 {
     /// <summary>
-    /// TypeLibType 4288 is the numeric form of the same Dual, NonExtensible and Dispatchable flags
-    /// spelled out on the sibling interfaces. The default member is Shapes, so indexing the class
-    /// reaches its shape collection.
+    /// The default member is Shapes, so indexing the class reaches its shape collection.
     /// </summary>
     [DefaultMember("Shapes")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     [Guid("4C7FB1F9-1502-452F-8499-2288CAEB3484")]
     [ComImport]
     public interface IGroupClass : IClass

@@ -9,7 +9,7 @@ namespace ProGrapherFoundation
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("00C27799-594C-46D7-B3C6-C5810CCC0B21")]
     [System.Reflection.DefaultMember("Shapes")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IPolygonClass : ProGrapherFoundation.IClass
     {
         /// <summary>

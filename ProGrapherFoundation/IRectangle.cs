@@ -8,7 +8,7 @@ namespace ProGrapherFoundation
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("A209AD46-2F98-443C-8E60-F38033C7DF8F")]
     [System.Reflection.DefaultMember("Name")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IRectangle : IShape
     {
         [System.Runtime.InteropServices.DispId(26)]

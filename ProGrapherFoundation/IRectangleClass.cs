@@ -8,7 +8,7 @@ namespace ProGrapherFoundation
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("6DF3A62B-196B-40E4-AC6D-FF9A22A4DA84")]
     [System.Reflection.DefaultMember("Shapes")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IRectangleClass : ProGrapherFoundation.IClass
     {
         [System.Runtime.InteropServices.DispId(21)]

@@ -17,13 +17,13 @@ namespace ProGrapherFoundation
         Shape Item([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Key);
 
         /// <summary>
-        /// DispId -4 is DISPID_NEWENUM and TypeLibFunc 1 marks it restricted. The custom marshaler
+        /// DispId -4 is DISPID_NEWENUM and TypeLibFunc marks it restricted. The custom marshaler
         /// wraps the native IEnumVARIANT as an IEnumerator, which is what lets foreach work. The
         /// marshaler type string must name an assembly that can be loaded, or the call fails at run
         /// time.
         /// </summary>
         [System.Runtime.InteropServices.DispId(-4)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
             "tomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
             "a3a")]

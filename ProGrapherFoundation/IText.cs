@@ -8,7 +8,7 @@ namespace ProGrapherFoundation
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("7845A38C-B513-4315-A79F-620B105593D7")]
     [System.Reflection.DefaultMember("Name")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IText : IShape
     {
         [System.Runtime.InteropServices.DispId(26)]

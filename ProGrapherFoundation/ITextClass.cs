@@ -8,7 +8,7 @@ namespace ProGrapherFoundation
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("A4540ED8-C9B8-44E6-BB39-4252E63A93B5")]
     [System.Reflection.DefaultMember("Shapes")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ITextClass : ProGrapherFoundation.IClass
     {
         [System.Runtime.InteropServices.DispId(21)]

@@ -2,14 +2,14 @@ namespace ProGrapherFoundation
 {
 
     /// <summary>
-    /// Event source interface. InterfaceType 2 makes it a pure dispinterface, so events are matched
-    /// by DispId and not by slot order. 4224 is FDispatchable | FNonExtensible, without FDual. The
-    /// DispIds must stay as the component fires them.
+    /// Event source interface. InterfaceIsIDispatch makes it a pure dispinterface, so events are
+    /// matched by DispId and not by slot order; it is not dual. The DispIds must stay as the
+    /// component fires them.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("33A262BC-8137-4309-8F90-35FA60781E78")]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4224)))]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IWindowEvents
     {
         /// <summary>
