@@ -1500,14 +1500,12 @@ namespace ProGrapherFoundation
         /// </summary>
         private void Init()
         {
-            UCOMIConnectionPoint tempConnectionPoint = null;
-            // These 16 bytes form the interface ID that the container is asked for. The Guid
-            // constructor requires an array of exactly 16 bytes.
-            Guid tempid = new Guid(new byte[] { 129, 81, 85, 7, 46, 144, 253, 66, 157, 3, 242, 97, 39, 227, 254, 18 });
+            // The container is asked for the connection point of the document event interface,
+            // whose ID FindConnectionPoint takes by ref.
+            Guid iid = typeof(IDocumentEvents).GUID;
             // A failing result from FindConnectionPoint surfaces as an exception.
             // m_ConnectionPoint then stays null, and the add that called Init stores nothing.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempid, out tempConnectionPoint);
-            m_ConnectionPoint = ((UCOMIConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
             // The list is created only after the lookup succeeds, so a failed lookup leaves no
             // list behind.
             m_aEventSinkHelpers = new ArrayList();

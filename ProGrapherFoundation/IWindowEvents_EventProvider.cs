@@ -31,28 +31,10 @@ namespace ProGrapherFoundation
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.UCOMIConnectionPoint tmp = null;
             // FindConnectionPoint takes the interface ID by ref, so it is held in a local. The ID
             // selects the connection point that the IWindowEvents sinks are advised on.
-            System.Guid tmp2 = new System.Guid(new byte[] {
-                        188,
-                        98,
-                        162,
-                        51,
-                        55,
-                        129,
-                        9,
-                        67,
-                        143,
-                        144,
-                        53,
-                        250,
-                        96,
-                        120,
-                        30,
-                        120});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(tmp));
+            System.Guid iid = typeof(ProGrapherFoundation.IWindowEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
             // The sink list is created together with the connection point and cleared together
             // with it, so under the lock both are null or both are set.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -115,7 +97,7 @@ namespace ProGrapherFoundation
                         // field and are skipped. If nothing matches, the loop ends and nothing
                         // changes.
                         if (((tmpSinkHelper.m_TimerDelegate != null) 
-                                    && (value.Equals(tmpSinkHelper.m_TimerDelegate) == true)))
+                                    && value.Equals(tmpSinkHelper.m_TimerDelegate)))
                         {
                             // Removing by index does not disturb the scan, since no later index is
                             // read once a match is found.
@@ -184,7 +166,7 @@ namespace ProGrapherFoundation
                     {
                         ProGrapherFoundation.IWindowEvents_SinkHelper tmpSinkHelper = ((ProGrapherFoundation.IWindowEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((tmpSinkHelper.m_ResizeDelegate != null) 
-                                    && (value.Equals(tmpSinkHelper.m_ResizeDelegate) == true)))
+                                    && value.Equals(tmpSinkHelper.m_ResizeDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -246,7 +228,7 @@ namespace ProGrapherFoundation
                     {
                         ProGrapherFoundation.IWindowEvents_SinkHelper tmpSinkHelper = ((ProGrapherFoundation.IWindowEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((tmpSinkHelper.m_RButtonDblClkDelegate != null) 
-                                    && (value.Equals(tmpSinkHelper.m_RButtonDblClkDelegate) == true)))
+                                    && value.Equals(tmpSinkHelper.m_RButtonDblClkDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -308,7 +290,7 @@ namespace ProGrapherFoundation
                     {
                         ProGrapherFoundation.IWindowEvents_SinkHelper tmpSinkHelper = ((ProGrapherFoundation.IWindowEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((tmpSinkHelper.m_RButtonUpDelegate != null) 
-                                    && (value.Equals(tmpSinkHelper.m_RButtonUpDelegate) == true)))
+                                    && value.Equals(tmpSinkHelper.m_RButtonUpDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -370,7 +352,7 @@ namespace ProGrapherFoundation
                     {
                         ProGrapherFoundation.IWindowEvents_SinkHelper tmpSinkHelper = ((ProGrapherFoundation.IWindowEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((tmpSinkHelper.m_RButtonDownDelegate != null) 
-                                    && (value.Equals(tmpSinkHelper.m_RButtonDownDelegate) == true)))
+                                    && value.Equals(tmpSinkHelper.m_RButtonDownDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -432,7 +414,7 @@ namespace ProGrapherFoundation
                     {
                         ProGrapherFoundation.IWindowEvents_SinkHelper tmpSinkHelper = ((ProGrapherFoundation.IWindowEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((tmpSinkHelper.m_LButtonDblClkDelegate != null) 
-                                    && (value.Equals(tmpSinkHelper.m_LButtonDblClkDelegate) == true)))
+                                    && value.Equals(tmpSinkHelper.m_LButtonDblClkDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -494,7 +476,7 @@ namespace ProGrapherFoundation
                     {
                         ProGrapherFoundation.IWindowEvents_SinkHelper tmpSinkHelper = ((ProGrapherFoundation.IWindowEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((tmpSinkHelper.m_LButtonUpDelegate != null) 
-                                    && (value.Equals(tmpSinkHelper.m_LButtonUpDelegate) == true)))
+                                    && value.Equals(tmpSinkHelper.m_LButtonUpDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -556,7 +538,7 @@ namespace ProGrapherFoundation
                     {
                         ProGrapherFoundation.IWindowEvents_SinkHelper tmpSinkHelper = ((ProGrapherFoundation.IWindowEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((tmpSinkHelper.m_LButtonDownDelegate != null) 
-                                    && (value.Equals(tmpSinkHelper.m_LButtonDownDelegate) == true)))
+                                    && value.Equals(tmpSinkHelper.m_LButtonDownDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -618,7 +600,7 @@ namespace ProGrapherFoundation
                     {
                         ProGrapherFoundation.IWindowEvents_SinkHelper tmpSinkHelper = ((ProGrapherFoundation.IWindowEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((tmpSinkHelper.m_MouseMoveDelegate != null) 
-                                    && (value.Equals(tmpSinkHelper.m_MouseMoveDelegate) == true)))
+                                    && value.Equals(tmpSinkHelper.m_MouseMoveDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
