@@ -130,14 +130,7 @@ namespace VGAXTest
             // any of these properties run one at a time.
             [MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                if (!(_AxProGrapherControl1 == null))
-                {
-                }
-
                 _AxProGrapherControl1 = value;
-                if (!(_AxProGrapherControl1 == null))
-                {
-                }
             }
         }
 
@@ -146,14 +139,7 @@ namespace VGAXTest
             get { return this._AxDoc; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                if (!(_AxDoc == null))
-                {
-                }
-
                 _AxDoc = value;
-                if (!(_AxDoc == null))
-                {
-                }
             }
         }
 
@@ -201,14 +187,7 @@ namespace VGAXTest
             get { return this._Label1; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                if (!(_Label1 == null))
-                {
-                }
-
                 _Label1 = value;
-                if (!(_Label1 == null))
-                {
-                }
             }
         }
 
@@ -290,10 +269,7 @@ namespace VGAXTest
             RectangleClass recc;
 
             TextClass tc;
-            ProGrapherFoundation.Rectangle rect3;
-            ProGrapherFoundation.Rectangle rect4;
 
-            Arc ar;
             Line line;
             LineClass lc;
 
@@ -308,66 +284,56 @@ namespace VGAXTest
             arc1 = arcc.Create(PgsArcTypeEnum.atSimple, 0.005, 0.025, 0.065, 0.04, 0.0, 180.0);
             arc2 = arcc.Create(PgsArcTypeEnum.atSimple, 0.075, 0.005, 0.04, 0.04, 40.0, 220.0);
 
-            ar = arc1;
-            ar.CustomDraw = true;
-            ar.Styles.BrushStyle = PgsBrushStyleEnum.bsSolid;
-            ar.Styles.SolidGround = true;
+            arc1.CustomDraw = true;
+            arc1.Styles.BrushStyle = PgsBrushStyleEnum.bsSolid;
+            arc1.Styles.SolidGround = true;
             // RGB packs red in the low byte, so RGB(0, 128, 255) = 128 * 256 + 255 * 65536 =
             // 16744448. The value is never negative, so the UInt32 conversion does not throw.
-            ar.Styles.Color = Convert.ToUInt32(Information.RGB(0, 128, 255));
-            ar.Styles.NullBrush = false;
-            ar.Styles.NullPen = false;
-            ar.Styles.ContourColor = Convert.ToUInt32(Information.RGB(0, 0, 0));
-            ar.Styles.PenStyle = PgsPenStyleEnum.psDash;
-            ar.Styles.PenWidth = 0.0005;
-            // This clears only the local alias before ar is reused for arc2; arc1 keeps the styles
-            // set above.
-            ar = null;
+            arc1.Styles.Color = Convert.ToUInt32(Information.RGB(0, 128, 255));
+            arc1.Styles.NullBrush = false;
+            arc1.Styles.NullPen = false;
+            arc1.Styles.ContourColor = Convert.ToUInt32(Information.RGB(0, 0, 0));
+            arc1.Styles.PenStyle = PgsPenStyleEnum.psDash;
+            arc1.Styles.PenWidth = 0.0005;
 
-            ar = arc2;
-            ar.CustomDraw = true;
-            ar.Styles.BrushStyle = PgsBrushStyleEnum.bsSolid;
-            ar.Styles.SolidGround = true;
-            ar.Styles.Gradient = PgsGradientType.grHorizontal;
-            ar.Styles.Color = Convert.ToUInt32(Information.RGB(255, 0, 0));
-            ar.Styles.GroundColor = Convert.ToUInt32(Information.RGB(255, 255, 0));
-            ar.Styles.NullBrush = false;
-            ar.Styles.NullPen = false;
-            ar.Styles.ContourColor = Convert.ToUInt32(Information.RGB(0, 0, 0));
-            ar.Styles.PenStyle = PgsPenStyleEnum.psSolid;
-            ar.Styles.PenWidth = 0.0005;
-            ar = null;
+            arc2.CustomDraw = true;
+            arc2.Styles.BrushStyle = PgsBrushStyleEnum.bsSolid;
+            arc2.Styles.SolidGround = true;
+            arc2.Styles.Gradient = PgsGradientType.grHorizontal;
+            arc2.Styles.Color = Convert.ToUInt32(Information.RGB(255, 0, 0));
+            arc2.Styles.GroundColor = Convert.ToUInt32(Information.RGB(255, 255, 0));
+            arc2.Styles.NullBrush = false;
+            arc2.Styles.NullPen = false;
+            arc2.Styles.ContourColor = Convert.ToUInt32(Information.RGB(0, 0, 0));
+            arc2.Styles.PenStyle = PgsPenStyleEnum.psSolid;
+            arc2.Styles.PenWidth = 0.0005;
 
             recc = (RectangleClass) AxDoc.ActiveLayer.CreateClass(PgsClassEnum.ciRectangle, null);
             rect1 = recc.Create(0.04, 0.05, 0.025, 0.025);
             rect2 = recc.Create(0.075, 0.05, 0.035, 0.015);
 
-            rect3 = rect1;
-            rect3.CustomDraw = true;
-            rect3.Styles.BrushStyle = PgsBrushStyleEnum.bsSolid;
-            rect3.Styles.SolidGround = true;
-            rect3.Styles.Color = Convert.ToUInt32(Information.RGB(255, 128, 192));
-            rect3.Styles.NullBrush = false;
-            rect3.Styles.NullPen = false;
-            rect3.Styles.ContourColor = Convert.ToUInt32(Information.RGB(0, 0, 0));
-            rect3.Styles.PenStyle = PgsPenStyleEnum.psSolid;
-            rect3.Styles.PenWidth = 0.0005;
-            rect3.Styles.Alpha = 128;
-            rect3 = null;
+            rect1.CustomDraw = true;
+            rect1.Styles.BrushStyle = PgsBrushStyleEnum.bsSolid;
+            rect1.Styles.SolidGround = true;
+            rect1.Styles.Color = Convert.ToUInt32(Information.RGB(255, 128, 192));
+            rect1.Styles.NullBrush = false;
+            rect1.Styles.NullPen = false;
+            rect1.Styles.ContourColor = Convert.ToUInt32(Information.RGB(0, 0, 0));
+            rect1.Styles.PenStyle = PgsPenStyleEnum.psSolid;
+            rect1.Styles.PenWidth = 0.0005;
+            rect1.Styles.Alpha = 128;
 
-            rect4 = rect2;
-            rect4.CustomDraw = true;
-            rect4.Styles.BrushStyle = PgsBrushStyleEnum.bsSolid;
-            rect4.Styles.SolidGround = true;
-            rect4.Styles.Gradient = PgsGradientType.grHorizontal;
-            rect4.Styles.Color = Convert.ToUInt32(Information.RGB(0, 128, 0));
-            rect4.Styles.GroundColor = Convert.ToUInt32(Information.RGB(255, 255, 0));
-            rect4.Styles.NullBrush = false;
-            rect4.Styles.NullPen = false;
-            rect4.Styles.ContourColor = Convert.ToUInt32(Information.RGB(0, 0, 0));
-            rect4.Styles.PenStyle = PgsPenStyleEnum.psDashDot;
-            rect4.Styles.PenWidth = 0.0005;
-            rect4 = null;
+            rect2.CustomDraw = true;
+            rect2.Styles.BrushStyle = PgsBrushStyleEnum.bsSolid;
+            rect2.Styles.SolidGround = true;
+            rect2.Styles.Gradient = PgsGradientType.grHorizontal;
+            rect2.Styles.Color = Convert.ToUInt32(Information.RGB(0, 128, 0));
+            rect2.Styles.GroundColor = Convert.ToUInt32(Information.RGB(255, 255, 0));
+            rect2.Styles.NullBrush = false;
+            rect2.Styles.NullPen = false;
+            rect2.Styles.ContourColor = Convert.ToUInt32(Information.RGB(0, 0, 0));
+            rect2.Styles.PenStyle = PgsPenStyleEnum.psDashDot;
+            rect2.Styles.PenWidth = 0.0005;
 
             tc = (TextClass) AxDoc.ActiveLayer.CreateClass(PgsClassEnum.ciText, null);
             // The font is set on the class before either Create call, so both texts are created
