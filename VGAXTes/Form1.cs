@@ -174,7 +174,7 @@ namespace VGAXTes
 			Arc2.Styles.Color = 1110000;
 			Arc2.Styles.NullBrush = false;
 			Arc2.Styles.NullPen = false;
-			Arc2.Styles.ContourColor = 0;
+			Arc2.Styles.ContourColor = (uint)PgsColorEnum.clBlack;
 			Arc2.Styles.PenStyle = PgsPenStyleEnum.psDash;
 			Arc2.Styles.PenWidth = 0.0005;
 			
@@ -182,11 +182,11 @@ namespace VGAXTes
 			Arc3.Styles.BrushStyle = PgsBrushStyleEnum.bsSolid;
 			Arc3.Styles.SolidGround = true;
 			Arc3.Styles.Gradient = PgsGradientType.grHorizontal;
-			Arc3.Styles.Color = 0xFF0000;
+			Arc3.Styles.Color = (uint)PgsColorEnum.clRed;
 			Arc3.Styles.GroundColor = 16776900;
 			Arc3.Styles.NullBrush = false;
 			Arc3.Styles.NullPen = false;
-			Arc3.Styles.ContourColor = 0;
+			Arc3.Styles.ContourColor = (uint)PgsColorEnum.clBlack;
 			Arc3.Styles.PenStyle = PgsPenStyleEnum.psSolid;
 			Arc3.Styles.PenWidth = 0.0005;
 			
@@ -200,10 +200,10 @@ namespace VGAXTes
 			Rectangle1.CustomDraw = true;
 			Rectangle1.Styles.BrushStyle = PgsBrushStyleEnum.bsSolid;
 			Rectangle1.Styles.SolidGround = true;
-			Rectangle1.Styles.Color = 2263842;
+			Rectangle1.Styles.Color = (uint)PgsColorEnum.clForestgreen;
 			Rectangle1.Styles.NullBrush = false;
 			Rectangle1.Styles.NullPen = false;
-			Rectangle1.Styles.ContourColor = 0;
+			Rectangle1.Styles.ContourColor = (uint)PgsColorEnum.clBlack;
 			Rectangle1.Styles.PenStyle = PgsPenStyleEnum.psSolid;
 			Rectangle1.Styles.PenWidth = 0.0005;
 			Rectangle1.Styles.Alpha = 128;
@@ -212,11 +212,11 @@ namespace VGAXTes
 			Rectangle2.Styles.BrushStyle = PgsBrushStyleEnum.bsSolid;
 			Rectangle2.Styles.SolidGround = true;
 			Rectangle2.Styles.Gradient = PgsGradientType.grHorizontal;
-			Rectangle2.Styles.Color = 0xFF;
-			Rectangle2.Styles.GroundColor = 11529966;
+			Rectangle2.Styles.Color = (uint)PgsColorEnum.clBlue;
+			Rectangle2.Styles.GroundColor = (uint)PgsColorEnum.clPaleturquoise;
 			Rectangle2.Styles.NullBrush = false;
 			Rectangle2.Styles.NullPen = false;
-			Rectangle2.Styles.ContourColor = 0;
+			Rectangle2.Styles.ContourColor = (uint)PgsColorEnum.clBlack;
 			Rectangle2.Styles.PenStyle = PgsPenStyleEnum.psDashDotDot;
 			Rectangle2.Styles.PenWidth = 0.0005;
 
