@@ -1,4 +1,4 @@
-// VGAXTes (003): the same program written in C#.
+// VGAXTes: the same program written in C#.
 public class VGAXTesJobs : FormJobs
 {
     public VGAXTesJobs() : base(new VGAXTes.Form1())

@@ -1,4 +1,4 @@
-// VGAXTest (001): the program converted from VB.
+// VGAXTest: the program converted from VB.
 public class VGAXTestJobs : FormJobs
 {
     public VGAXTestJobs() : base(new VGAXTest.Form1())
