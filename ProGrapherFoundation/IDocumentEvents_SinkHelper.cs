@@ -39,7 +39,7 @@ namespace ProGrapherFoundation
         /// </summary>
         public int m_dwCookie;
         
-        public void BeforeScrollChange(ref object orgScroll, ref object dstScroll, ref object pRedraw)
+        public void BeforeScrollChange(ref object NewX, ref object NewY, ref object Cancel)
         {
             // The null check drops calls for events this sink was not made for, and calls made
             // before its delegate is assigned.
@@ -47,33 +47,33 @@ namespace ProGrapherFoundation
             {
                 // The arguments are passed by ref, so values the handler assigns to them are
                 // written back to the caller's variables.
-                this.m_BeforeScrollChangeDelegate(ref orgScroll, ref dstScroll, ref pRedraw);
+                this.m_BeforeScrollChangeDelegate(ref NewX, ref NewY, ref Cancel);
             }
         }
         
-        public void BeforeScaleChange(ref object orgScale, ref object dstScale)
+        public void BeforeScaleChange(ref object NewScale, ref object Cancel)
         {
             if ((this.m_BeforeScaleChangeDelegate != null))
             {
                 // Both arguments are passed by ref, so assignments made by the handler reach the
                 // caller.
-                this.m_BeforeScaleChangeDelegate(ref orgScale, ref dstScale);
+                this.m_BeforeScaleChangeDelegate(ref NewScale, ref Cancel);
             }
         }
         
-        public void ConnectionDelete(ProGrapherFoundation.Shape Connection, ProGrapherFoundation.Shape Deleted)
+        public void ConnectionDelete(ProGrapherFoundation.Shape First, ProGrapherFoundation.Shape Second)
         {
             if ((this.m_ConnectionDeleteDelegate != null))
             {
-                this.m_ConnectionDeleteDelegate(Connection, Deleted);
+                this.m_ConnectionDeleteDelegate(First, Second);
             }
         }
         
-        public void ConnectionCreate(ProGrapherFoundation.Shape Connection, ProGrapherFoundation.Shape Created)
+        public void ConnectionCreate(ProGrapherFoundation.Shape First, ProGrapherFoundation.Shape Second)
         {
             if ((this.m_ConnectionCreateDelegate != null))
             {
-                this.m_ConnectionCreateDelegate(Connection, Created);
+                this.m_ConnectionCreateDelegate(First, Second);
             }
         }
         
@@ -85,43 +85,43 @@ namespace ProGrapherFoundation
             }
         }
         
-        public void ShapeDelete(ProGrapherFoundation.Shape Deleted)
+        public void ShapeDelete(ProGrapherFoundation.Shape Shape)
         {
             if ((this.m_ShapeDeleteDelegate != null))
             {
-                this.m_ShapeDeleteDelegate(Deleted);
+                this.m_ShapeDeleteDelegate(Shape);
             }
         }
         
-        public void ShapeCreate(ProGrapherFoundation.Shape Created)
+        public void ShapeCreate(ProGrapherFoundation.Shape Shape)
         {
             if ((this.m_ShapeCreateDelegate != null))
             {
-                this.m_ShapeCreateDelegate(Created);
+                this.m_ShapeCreateDelegate(Shape);
             }
         }
         
-        public void ClassChange(ProGrapherFoundation.Class OldClass)
+        public void ClassChange(ProGrapherFoundation.Class Class)
         {
             if ((this.m_ClassChangeDelegate != null))
             {
-                this.m_ClassChangeDelegate(OldClass);
+                this.m_ClassChangeDelegate(Class);
             }
         }
         
-        public void ClassDelete(ProGrapherFoundation.Class Deleted)
+        public void ClassDelete(ProGrapherFoundation.Class Class)
         {
             if ((this.m_ClassDeleteDelegate != null))
             {
-                this.m_ClassDeleteDelegate(Deleted);
+                this.m_ClassDeleteDelegate(Class);
             }
         }
         
-        public void ClassCreate(ProGrapherFoundation.Class Created)
+        public void ClassCreate(ProGrapherFoundation.Class Class)
         {
             if ((this.m_ClassCreateDelegate != null))
             {
-                this.m_ClassCreateDelegate(Created);
+                this.m_ClassCreateDelegate(Class);
             }
         }
         
@@ -133,13 +133,13 @@ namespace ProGrapherFoundation
             }
         }
         
-        public void LayersChange(ProGrapherFoundation.Layer OldActive, bool Empty)
+        public void LayersChange(ProGrapherFoundation.Layer Layer, bool Remove)
         {
             if ((this.m_LayersChangeDelegate != null))
             {
-                // Both values are passed through unchanged, and Empty reaches the handler exactly
+                // Both values are passed through unchanged, and Remove reaches the handler exactly
                 // as the caller sent it.
-                this.m_LayersChangeDelegate(OldActive, Empty);
+                this.m_LayersChangeDelegate(Layer, Remove);
             }
         }
         
@@ -151,19 +151,19 @@ namespace ProGrapherFoundation
             }
         }
         
-        public void LayerDelete(ProGrapherFoundation.Layer Deleted)
+        public void LayerDelete(ProGrapherFoundation.Layer Layer)
         {
             if ((this.m_LayerDeleteDelegate != null))
             {
-                this.m_LayerDeleteDelegate(Deleted);
+                this.m_LayerDeleteDelegate(Layer);
             }
         }
         
-        public void LayerCreate(ProGrapherFoundation.Layer Created)
+        public void LayerCreate(ProGrapherFoundation.Layer Layer)
         {
             if ((this.m_LayerCreateDelegate != null))
             {
-                this.m_LayerCreateDelegate(Created);
+                this.m_LayerCreateDelegate(Layer);
             }
         }
         
@@ -199,13 +199,13 @@ namespace ProGrapherFoundation
             }
         }
         
-        public void BeforeSave(ref object Name)
+        public void BeforeSave(ref object Cancel)
         {
             if ((this.m_BeforeSaveDelegate != null))
             {
-                // Name is passed by ref, so a value the handler assigns to it is written back to
+                // Cancel is passed by ref, so a value the handler assigns to it is written back to
                 // the caller.
-                this.m_BeforeSaveDelegate(ref Name);
+                this.m_BeforeSaveDelegate(ref Cancel);
             }
         }
         

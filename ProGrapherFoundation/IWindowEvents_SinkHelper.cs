@@ -26,13 +26,13 @@ namespace ProGrapherFoundation
         /// </summary>
         public int m_dwCookie;
         
-        public void Timer(int Elapsed)
+        public void Timer(int TimerID)
         {
             // The null check drops calls for events this sink was not made for, and calls that
             // arrive before the provider assigns the delegate.
             if ((this.m_TimerDelegate != null))
             {
-                this.m_TimerDelegate(Elapsed);
+                this.m_TimerDelegate(TimerID);
             }
         }
         
@@ -44,59 +44,59 @@ namespace ProGrapherFoundation
             }
         }
         
-        public void RButtonDblClk(int Button, double X, double Y)
+        public void RButtonDblClk(int Flags, double X, double Y)
         {
             if ((this.m_RButtonDblClkDelegate != null))
             {
-                this.m_RButtonDblClkDelegate(Button, X, Y);
+                this.m_RButtonDblClkDelegate(Flags, X, Y);
             }
         }
         
-        public void RButtonUp(int Button, double X, double Y)
+        public void RButtonUp(int Flags, double X, double Y)
         {
             if ((this.m_RButtonUpDelegate != null))
             {
-                this.m_RButtonUpDelegate(Button, X, Y);
+                this.m_RButtonUpDelegate(Flags, X, Y);
             }
         }
         
-        public void RButtonDown(int Button, double X, double Y)
+        public void RButtonDown(int Flags, double X, double Y)
         {
             if ((this.m_RButtonDownDelegate != null))
             {
-                this.m_RButtonDownDelegate(Button, X, Y);
+                this.m_RButtonDownDelegate(Flags, X, Y);
             }
         }
         
-        public void LButtonDblClk(int Button, double X, double Y)
+        public void LButtonDblClk(int Flags, double X, double Y)
         {
             if ((this.m_LButtonDblClkDelegate != null))
             {
-                this.m_LButtonDblClkDelegate(Button, X, Y);
+                this.m_LButtonDblClkDelegate(Flags, X, Y);
             }
         }
         
-        public void LButtonUp(int Button, double X, double Y)
+        public void LButtonUp(int Flags, double X, double Y)
         {
             if ((this.m_LButtonUpDelegate != null))
             {
-                this.m_LButtonUpDelegate(Button, X, Y);
+                this.m_LButtonUpDelegate(Flags, X, Y);
             }
         }
         
-        public void LButtonDown(int Button, double X, double Y)
+        public void LButtonDown(int Flags, double X, double Y)
         {
             if ((this.m_LButtonDownDelegate != null))
             {
-                this.m_LButtonDownDelegate(Button, X, Y);
+                this.m_LButtonDownDelegate(Flags, X, Y);
             }
         }
         
-        public void MouseMove(int Button, double X, double Y)
+        public void MouseMove(int Flags, double X, double Y)
         {
             if ((this.m_MouseMoveDelegate != null))
             {
-                this.m_MouseMoveDelegate(Button, X, Y);
+                this.m_MouseMoveDelegate(Flags, X, Y);
             }
         }
 
